@@ -6,7 +6,7 @@ namespace CTLISTLib
     ///Interface _DctListEvents
     ///</summary>
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("97CCB605-0956-11D4-9466-E4E10EC10000")]
     [System.Runtime.InteropServices.ComImport()]
     public interface _DctListEvents {
