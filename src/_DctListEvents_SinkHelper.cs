@@ -13,18 +13,18 @@ namespace CTLISTLib
         /// Fired with the row index and column the pointer is over; with no CellOver handler
         /// attached the call returns without doing anything.
         /// </summary>
-        public void CellOver(int a, short b) {
+        public void CellOver(int nIndex, short nColumn) {
             if ((m_CellOverDelegate != null)) {
-                m_CellOverDelegate(a, b);
+                m_CellOverDelegate(nIndex, nColumn);
             }
         }
         
         /// <summary>
         /// The bool is the control's sorted flag for the column, passed through unchanged.
         /// </summary>
-        public void ColumnSorted(short a, bool b) {
+        public void ColumnSorted(short nColumn, bool bSorted) {
             if ((m_ColumnSortedDelegate != null)) {
-                m_ColumnSortedDelegate(a, b);
+                m_ColumnSortedDelegate(nColumn, bSorted);
             }
         }
         
@@ -32,9 +32,9 @@ namespace CTLISTLib
         /// Paper size and orientation arrive as the control's own short codes, before printing
         /// starts.
         /// </summary>
-        public void PrePrint(short a, short b) {
+        public void PrePrint(short nPapaerSize, short nOrientation) {
             if ((m_PrePrintDelegate != null)) {
-                m_PrePrintDelegate(a, b);
+                m_PrePrintDelegate(nPapaerSize, nOrientation);
             }
         }
         
@@ -48,27 +48,27 @@ namespace CTLISTLib
         /// The edited text comes from a BSTR, so a handler receives a managed string copy and
         /// cannot change the control's label through this argument.
         /// </summary>
-        public void AfterLabelEdit(int a, string b) {
+        public void AfterLabelEdit(int nIndex, string strText) {
             if ((m_AfterLabelEditDelegate != null)) {
-                m_AfterLabelEditDelegate(a, b);
+                m_AfterLabelEditDelegate(nIndex, strText);
             }
         }
         
-        public void BeforeLabelEdit(int a) {
+        public void BeforeLabelEdit(int nIndex) {
             if ((m_BeforeLabelEditDelegate != null)) {
-                m_BeforeLabelEditDelegate(a);
+                m_BeforeLabelEditDelegate(nIndex);
             }
         }
         
-        public void ColumnResize(short a, short b) {
+        public void ColumnResize(short nColumn, short nWidth) {
             if ((m_ColumnResizeDelegate != null)) {
-                m_ColumnResizeDelegate(a, b);
+                m_ColumnResizeDelegate(nColumn, nWidth);
             }
         }
         
-        public void PreSort(short a) {
+        public void PreSort(short nColumn) {
             if ((m_PreSortDelegate != null)) {
-                m_PreSortDelegate(a);
+                m_PreSortDelegate(nColumn);
             }
         }
         
@@ -76,21 +76,21 @@ namespace CTLISTLib
         /// DragList and DropList carry the same row and column pair, so a handler can tie a drop to
         /// the row it came from.
         /// </summary>
-        public void DropList(int a, short b) {
+        public void DropList(int nIndex, short nColumn) {
             if ((m_DropListDelegate != null)) {
-                m_DropListDelegate(a, b);
+                m_DropListDelegate(nIndex, nColumn);
             }
         }
         
-        public void DragList(int a, short b) {
+        public void DragList(int nIndex, short nColumn) {
             if ((m_DragListDelegate != null)) {
-                m_DragListDelegate(a, b);
+                m_DragListDelegate(nIndex, nColumn);
             }
         }
         
-        public void Change(int a) {
+        public void Change(int nIndex) {
             if ((m_ChangeDelegate != null)) {
-                m_ChangeDelegate(a);
+                m_ChangeDelegate(nIndex);
             }
         }
         
@@ -100,45 +100,45 @@ namespace CTLISTLib
             }
         }
         
-        public void RightClick(int a, short b) {
+        public void RightClick(int nIndex, short nColumn) {
             if ((m_RightClickDelegate != null)) {
-                m_RightClickDelegate(a, b);
+                m_RightClickDelegate(nIndex, nColumn);
             }
         }
         
-        public void HeaderDblClick(short a) {
+        public void HeaderDblClick(short nColumn) {
             if ((m_HeaderDblClickDelegate != null)) {
-                m_HeaderDblClickDelegate(a);
+                m_HeaderDblClickDelegate(nColumn);
             }
         }
         
-        public void ItemDblClick(int a, short b) {
+        public void ItemDblClick(int nIndex, short nColumn) {
             if ((m_ItemDblClickDelegate != null)) {
-                m_ItemDblClickDelegate(a, b);
+                m_ItemDblClickDelegate(nIndex, nColumn);
             }
         }
         
-        public void HeaderClick(short a) {
+        public void HeaderClick(short nColumn) {
             if ((m_HeaderClickDelegate != null)) {
-                m_HeaderClickDelegate(a);
+                m_HeaderClickDelegate(nColumn);
             }
         }
         
-        public void CheckClick(int a, short b, short c) {
+        public void CheckClick(int nIndex, short nColumn, short nValue) {
             if ((m_CheckClickDelegate != null)) {
-                m_CheckClickDelegate(a, b, c);
+                m_CheckClickDelegate(nIndex, nColumn, nValue);
             }
         }
         
-        public void SetTips(int a) {
+        public void SetTips(int nIndex) {
             if ((m_SetTipsDelegate != null)) {
-                m_SetTipsDelegate(a);
+                m_SetTipsDelegate(nIndex);
             }
         }
         
-        public void ItemClick(int a, short b) {
+        public void ItemClick(int nIndex, short nColumn) {
             if ((m_ItemClickDelegate != null)) {
-                m_ItemClickDelegate(a, b);
+                m_ItemClickDelegate(nIndex, nColumn);
             }
         }
         
@@ -146,9 +146,9 @@ namespace CTLISTLib
         /// The error code comes first as a short and the position second as an int, the reverse of
         /// the item events, so handlers must keep that order.
         /// </summary>
-        public void CtrlError(short a, int b) {
+        public void CtrlError(short nError, int nPosn) {
             if ((m_CtrlErrorDelegate != null)) {
-                m_CtrlErrorDelegate(a, b);
+                m_CtrlErrorDelegate(nError, nPosn);
             }
         }
         
@@ -156,21 +156,21 @@ namespace CTLISTLib
         /// Button and shift state come first, then x and y in pixels as the OLE_XPOS_PIXELS and
         /// OLE_YPOS_PIXELS aliases declare.
         /// </summary>
-        public void MouseUp(short a, short b, int c, int d) {
+        public void MouseUp(short Button, short Shift, int x, int y) {
             if ((m_MouseUpDelegate != null)) {
-                m_MouseUpDelegate(a, b, c, d);
+                m_MouseUpDelegate(Button, Shift, x, y);
             }
         }
         
-        public void MouseMove(short a, short b, int c, int d) {
+        public void MouseMove(short Button, short Shift, int x, int y) {
             if ((m_MouseMoveDelegate != null)) {
-                m_MouseMoveDelegate(a, b, c, d);
+                m_MouseMoveDelegate(Button, Shift, x, y);
             }
         }
         
-        public void MouseDown(short a, short b, int c, int d) {
+        public void MouseDown(short Button, short Shift, int x, int y) {
             if ((m_MouseDownDelegate != null)) {
-                m_MouseDownDelegate(a, b, c, d);
+                m_MouseDownDelegate(Button, Shift, x, y);
             }
         }
         
@@ -178,9 +178,9 @@ namespace CTLISTLib
         /// The key code is passed by ref so a handler can change or clear it and the new value
         /// flows back to the control.
         /// </summary>
-        public void KeyUp(ref short a, short b) {
+        public void KeyUp(ref short KeyCode, short Shift) {
             if ((m_KeyUpDelegate != null)) {
-                m_KeyUpDelegate(ref a, b);
+                m_KeyUpDelegate(ref KeyCode, Shift);
             }
         }
         
@@ -188,15 +188,15 @@ namespace CTLISTLib
         /// A handler may replace the character code; the value it leaves in the ref argument is
         /// what the control receives.
         /// </summary>
-        public void KeyPress(ref short a) {
+        public void KeyPress(ref short KeyAscii) {
             if ((m_KeyPressDelegate != null)) {
-                m_KeyPressDelegate(ref a);
+                m_KeyPressDelegate(ref KeyAscii);
             }
         }
         
-        public void KeyDown(ref short a, short b) {
+        public void KeyDown(ref short KeyCode, short Shift) {
             if ((m_KeyDownDelegate != null)) {
-                m_KeyDownDelegate(ref a, b);
+                m_KeyDownDelegate(ref KeyCode, Shift);
             }
         }
         
